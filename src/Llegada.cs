@@ -1,0 +1,50 @@
+using UnityEngine;
+using System.Collections;
+
+[System.Serializable]
+public class Llegada : MonoBehaviour
+{
+    public GameObject Mirada;
+    private GameObject Player;
+    public int IDaCargar;
+    public IEnumerator Start()
+    {
+        bool ht = true;
+
+        Player = GameObject.Find("Player");
+
+        // Only the arrival point whose IDaCargar matches the exit just used places the player; the
+        // flags are then cleared so others ignore it.
+        if (INICIO.SALIDA == ht && IDaCargar == INICIO.ObjetivoCarga)
+        {
+            yield return new WaitForSeconds(0.2f);
+
+            Player.transform.position = gameObject.transform.position;
+            Player.transform.LookAt(Mirada.transform);
+            // Zeroes the x and z rotation components left by LookAt, keeping only the turn about
+            // the vertical axis.
+            var tmpRot =
+Player.transform.rotation;
+            tmpRot.x = 0;
+            Player.transform.rotation = tmpRot;
+            var tmpRot2 =
+Player.transform.rotation;
+            tmpRot2.z = 0;
+            Player.transform.rotation = tmpRot2;
+            INICIO.SALIDA = false;
+            INICIO.ObjetivoCarga = 0;
+        }
+    }
+
+
+    public void Update()
+    {
+
+
+
+    }
+
+
+
+
+}

@@ -9,7 +9,6 @@ namespace UnityEngine
 {
     public class Collider : Component
     {
-        public bool isTrigger;
     }
 
     public class BoxCollider : Collider

@@ -154,22 +154,26 @@ public class ScreenTests : Scene
         Assert.Equal(new[] { true, false }, Active(banner.A, banner.B));
     }
 
+    static ActivaIntersicial Interstitial(string name)
+    {
+        var interstitial = Add<ActivaIntersicial>(name);
+        (interstitial.A, interstitial.Tiempo) = (new GameObject(name + "A"), 1);
+        interstitial.A.SetActive(false);
+        return interstitial;
+    }
+
     [Fact]
     public void InterstitialShowsAfterItsTimeUnlessArrowsAreFull()
     {
         INICIO.FLECHAS = 0;
-        var shown = Add<ActivaIntersicial>("Interstitial");
-        (shown.A, shown.Tiempo) = (new GameObject("A"), 1);
-        shown.A.SetActive(false);
+        var shown = Interstitial("Interstitial");
         Host.Run(1);
         Assert.False(shown.A.activeSelf);
         Host.Step();
         Assert.True(shown.A.activeSelf);
 
         INICIO.FLECHAS = 399;
-        var full = Add<ActivaIntersicial>("Full");
-        (full.A, full.Tiempo) = (new GameObject("A2"), 1);
-        full.A.SetActive(false);
+        var full = Interstitial("Full");
         Host.Run(2);
         Assert.False(full.A.activeSelf);
     }

@@ -95,10 +95,7 @@ namespace UnityEngine
             routines.Add(routine);
         }
 
-        internal static void Destroy(GameObject gameObject)
-        {
-            if (!doomed.Contains(gameObject)) doomed.Add(gameObject);
-        }
+        internal static void Destroy(GameObject gameObject) => doomed.Add(gameObject);
 
         sealed class Routine
         {

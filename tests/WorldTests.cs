@@ -65,7 +65,9 @@ public class WorldTests : Scene
     static (Contacto sensor, BoxCollider box, AudioSource sound) Sensor()
     {
         var sensor = Add<Contacto>("Sensor");
-        return (sensor, sensor.gameObject.AddComponent<BoxCollider>(), sensor.gameObject.AddComponent<AudioSource>());
+        var sound = sensor.gameObject.AddComponent<AudioSource>();
+        sound.length = 1;
+        return (sensor, sensor.gameObject.AddComponent<BoxCollider>(), sound);
     }
 
     [Fact]
@@ -89,6 +91,11 @@ public class WorldTests : Scene
         Assert.Equal(0.33f, box.center.y);
         sensor.gameObject.SendMessage("OnTriggerExit", ground);
         Assert.False(INICIO.CONTACTO);
+
+        Host.Run(1);
+        INICIO.BAJA = true;
+        sensor.gameObject.SendMessage("OnTriggerEnter", ground);
+        Assert.Equal((false, false, true), (INICIO.Tocados, INICIO.BAJA, sound.isPlaying));
 
         (INICIO.Caida, INICIO.Stress, INICIO.LeeStress) = (true, 7, false);
         sensor.gameObject.SendMessage("OnTriggerEnter", ground);

@@ -90,12 +90,18 @@ namespace UnityEngine
         public int GetInteger(string name) => integers.TryGetValue(name, out var value) ? value : 0;
     }
 
-    /// <summary>No audio device: playing is only a flag.</summary>
+    /// <summary>
+    /// No audio device: a played sound only runs its length on the host's clock. The scene sets
+    /// the length, as the editor's clip would; with none set, nothing stays playing.
+    /// </summary>
     public class AudioSource : Behaviour
     {
-        public bool isPlaying { get; private set; }
+        public float length;
+        double endsAt;
 
-        public void Play() => isPlaying = true;
+        public bool isPlaying => Host.now < endsAt;
+
+        public void Play() => endsAt = Host.now + length;
     }
 
     public class TextMesh : Component

@@ -7,6 +7,8 @@ public class Bow : MonoBehaviour
     public GameObject eo;
     public GameObject Arrow;
     public Animator Anix;
+    // Set while stan runs, so one shot starts one stan.
+    bool Disparando;
 
     public void Start()
     {
@@ -29,7 +31,7 @@ public class Bow : MonoBehaviour
         }
         else ((Animator)eo.GetComponent(typeof(Animator))).SetInteger("Estados", 0);
 
-        if (INICIO.SHOT == a) StartCoroutine(stan());
+        if (INICIO.SHOT == a && !Disparando) StartCoroutine(stan());
 
     }
 
@@ -38,11 +40,13 @@ public class Bow : MonoBehaviour
     /// </summary>
     public IEnumerator stan()
     {
+        Disparando = true;
         Anix.SetInteger("Shot", 1);
         yield return new WaitForSeconds(0.1f);
         Anix.SetInteger("Shot", 0);
         yield return new WaitForSeconds(0.5f);
         INICIO.SHOT = false;
+        Disparando = false;
     }
 
 

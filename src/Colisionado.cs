@@ -18,7 +18,8 @@ public class Colisionado : MonoBehaviour
     /// </summary>
     public static GameObject colisiOK;
     /// <summary>
-    /// True while the player stands in a matched trigger. Only OnTriggerExit sets it back to false.
+    /// True while the player stands in a matched trigger. OnTriggerExit sets it back to false, and
+    /// so does a stay on colisiOK once its condition no longer holds.
     /// </summary>
     public static bool Coger = false;
     /// <summary>
@@ -34,7 +35,7 @@ public class Colisionado : MonoBehaviour
 	/// <summary>
 	/// Runs every physics step for each collider overlapping this trigger. When several overlap,
 	/// each call overwrites colisi, and any match sets colisiOK and Coger. A non-matching collider
-	/// overwrites colisi but leaves Coger as it was.
+	/// overwrites colisi but leaves Coger as it was, unless it is colisiOK itself.
 	/// </summary>
 	public virtual void  OnTriggerStay ( Collider other  ){
         var SiLee = true;
@@ -957,6 +958,7 @@ public class Colisionado : MonoBehaviour
                 colisiOK = colisi;
                 Coger = SiLee;
             }
+            else if (colisi == colisiOK) Coger = false;
         }
     }
 	

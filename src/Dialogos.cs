@@ -12,8 +12,8 @@ public class Dialogos : MonoBehaviour
 				// The object's name picks the INICIO.INTER slot: Person1 16, Person2 40, Person3
 				// 50, Person4 56. Other names do nothing.
 				if (gameObject.name == "Person1") {
-						// Diag needs at least three entries. Value 0 shows the first line, and 1
-						// and 2 both show the second. Any other value keeps whatever was last
+						// Diag needs at least three entries. Values 0, 1 and 2 show the first,
+						// second and third line. Any other value keeps whatever was last
 						// shown.
 						if (INICIO.INTER [16] == 0) {
 								Diag [0].SetActive (true);
@@ -27,8 +27,8 @@ public class Dialogos : MonoBehaviour
 						}
 						if (INICIO.INTER [16] == 2) {
 								Diag [0].SetActive (false);
-								Diag [1].SetActive (true);
-								Diag [2].SetActive (false);
+								Diag [1].SetActive (false);
+								Diag [2].SetActive (true);
 						}
 				}
 				if (gameObject.name == "Person2") {
@@ -44,8 +44,8 @@ public class Dialogos : MonoBehaviour
 						}
 						if (INICIO.INTER [40] == 2) {
 								Diag [0].SetActive (false);
-								Diag [1].SetActive (true);
-								Diag [2].SetActive (false);
+								Diag [1].SetActive (false);
+								Diag [2].SetActive (true);
 						}
 				}
 				if (gameObject.name == "Person3") {
@@ -61,8 +61,8 @@ public class Dialogos : MonoBehaviour
 						}
 						if (INICIO.INTER [50] == 2) {
 								Diag [0].SetActive (false);
-								Diag [1].SetActive (true);
-								Diag [2].SetActive (false);
+								Diag [1].SetActive (false);
+								Diag [2].SetActive (true);
 						}
 				}
 				if (gameObject.name == "Person4") {
@@ -78,8 +78,8 @@ public class Dialogos : MonoBehaviour
 						}
 						if (INICIO.INTER [56] == 2) {
 								Diag [0].SetActive (false);
-								Diag [1].SetActive (true);
-								Diag [2].SetActive (false);
+								Diag [1].SetActive (false);
+								Diag [2].SetActive (true);
 						}
 				}
 		}

@@ -34,6 +34,7 @@ public class Load : MonoBehaviour
 
     public IEnumerator carga()
     {
+        LOAD = false;
         INICIO.FirstLoad = true;
         INICIO.Cargar = true;
         yield return new WaitForSeconds(1);

@@ -79,15 +79,18 @@ public class ScreenTests : Scene
         Assert.Equal(new[] { true, false, false }, Active(person.Diag));
         Assert.Equal(new[] { true, false }, Active(buttons.OK, buttons.Mas));
 
-        (INICIO.INTER[40], INICIO.FinMSG) = (2, false);
+        (INICIO.INTER[40], INICIO.FinMSG) = (1, false);
         Host.Step();
         Assert.Equal(new[] { false, true, false }, Active(person.Diag));
+        INICIO.INTER[40] = 2;
+        Host.Step();
+        Assert.Equal(new[] { false, false, true }, Active(person.Diag));
         Assert.Equal(new[] { false, true }, Active(buttons.OK, buttons.Mas));
 
         (INICIO.INTER[40], INICIO.TotalMSG) = (5, 0);
-        person.Diag[2].SetActive(true);
+        person.Diag[0].SetActive(true);
         Host.Step();
-        Assert.Equal(new[] { false, true, true }, Active(person.Diag));
+        Assert.Equal(new[] { true, false, true }, Active(person.Diag));
         Assert.Equal(new[] { false, false }, Active(buttons.OK, buttons.Mas));
     }
 

@@ -259,6 +259,9 @@ public class WorldTests : Scene
         Assert.True(INICIO.SHOT);
         Host.Run(0.04f);
         Assert.False(INICIO.SHOT);
+        INICIO.SHOT = true;
+        Host.Run(0.5f);
+        Assert.True(INICIO.SHOT);
     }
 
     [Fact]

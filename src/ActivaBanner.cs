@@ -33,8 +33,7 @@ public class ActivaBanner : MonoBehaviour
     }
     public IEnumerator car()
     {
-        bool a = true;
-        if (s == false && s2 == a)
+        if (s == false && s2)
         {
             s = true;
 

@@ -17,7 +17,6 @@ public class ActivaINterConPass : MonoBehaviour
 
     public void OnTriggerEnter(Collider Col)
     {
-        bool a = true;
         // Desac false sets flag ID to 1 on player entry; Desac true clears it to 0.
         if (Desac == false)
         {
@@ -26,7 +25,7 @@ public class ActivaINterConPass : MonoBehaviour
                 INICIO.INTER[ID] = 1;
             }
         }
-        if (Desac == a)
+        if (Desac)
         {
             if (INICIO.INTER[ID] == 1 && Col.tag == "Player")
             {

@@ -11,9 +11,8 @@ public class Animax : MonoBehaviour
 
     public void Update()
     {
-        bool a = true;
         // NoUso follows INs every frame while this component is enabled.
-        if (INs == a)
+        if (INs)
         {
             INICIO.NoUso = true;
         }

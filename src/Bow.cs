@@ -17,10 +17,9 @@ public class Bow : MonoBehaviour
     // Update is called once per frame
     public void Update()
     {
-        bool a = true;
         // While BOWon, eo shows in state 1; otherwise only its Animator returns to state 0 and eo
         // stays active.
-        if (INICIO.BOWon == a)
+        if (INICIO.BOWon)
         {
             eo.SetActive(true);
             ((Animator)eo.GetComponent(typeof(Animator))).SetInteger("Estados", 1);
@@ -31,7 +30,7 @@ public class Bow : MonoBehaviour
         }
         else ((Animator)eo.GetComponent(typeof(Animator))).SetInteger("Estados", 0);
 
-        if (INICIO.SHOT == a && !Disparando) StartCoroutine(stan());
+        if (INICIO.SHOT && !Disparando) StartCoroutine(stan());
 
     }
 

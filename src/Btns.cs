@@ -13,9 +13,8 @@ public class Btns : MonoBehaviour
 
     public void Update()
     {
-        bool a = true;
         // At the last message only OK shows; before it, Mas shows while TotalMSG is above 0.
-        if (INICIO.FinMSG == a)
+        if (INICIO.FinMSG)
         {
             OK.SetActive(true);
             Mas.SetActive(false);

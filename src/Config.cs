@@ -16,8 +16,7 @@ public class Config : MonoBehaviour
 	/// takes effect on the next frame.
 	/// </summary>
 	public virtual void  Update (){
-        var SiLee = true;
-        if (INICIO.Opt == SiLee)
+        if (INICIO.Opt)
             Confg.SetActive(true);
 
         if (!INICIO.Opt)

@@ -10,21 +10,18 @@ public class Contacto : MonoBehaviour
 	/// 0.33 otherwise. Only y changes; x and z are kept.
 	/// </summary>
 	public virtual void  Update (){
-        var SiLee = true;
-        if (INICIO.BAJA == SiLee)
+        if (INICIO.BAJA)
         {
-            var ALTURA = 9.3f;
-            var local = ((BoxCollider)((Component)this).GetComponent(typeof(BoxCollider))).center;
-            local.y = ALTURA;
-            ((BoxCollider)((Component)this).GetComponent(typeof(BoxCollider))).center = local;
+            var center = ((BoxCollider)GetComponent(typeof(BoxCollider))).center;
+            center.y = 9.3f;
+            ((BoxCollider)GetComponent(typeof(BoxCollider))).center = center;
         }
 
         if (!INICIO.BAJA)
         {
-            var AL = 0.33f;
-            var b = ((BoxCollider)((Component)this).GetComponent(typeof(BoxCollider))).center;
-            b.y = AL;
-            ((BoxCollider)((Component)this).GetComponent(typeof(BoxCollider))).center = b;
+            var center = ((BoxCollider)GetComponent(typeof(BoxCollider))).center;
+            center.y = 0.33f;
+            ((BoxCollider)GetComponent(typeof(BoxCollider))).center = center;
         }
 	}
 	
@@ -47,11 +44,10 @@ public class Contacto : MonoBehaviour
 	/// touching two surfaces can apply the stress changes twice.
 	/// </summary>
 	public virtual void  OnTriggerEnter ( Collider other  ){
-        var SiLee = true;
         if (other.name != "Player")
         {
             // Caida is not cleared here, so every landing while it is set resets Stress to 0.
-            if (INICIO.Caida == SiLee)
+            if (INICIO.Caida)
             {
                 INICIO.Stress = 0;
                 INICIO.LeeStress = true;
@@ -59,24 +55,24 @@ public class Contacto : MonoBehaviour
 
             // Caida2 is one-shot. It lowers Stress by exactly 1 (for example, 4 becomes 3), then
             // clears itself so the next landing does not lower it again.
-            if (INICIO.Caida2 == SiLee)
+            if (INICIO.Caida2)
             {
                 INICIO.Stress -= 1;
                 INICIO.LeeStress = true;
                 INICIO.Caida2 = false;
             }
 
-            if (INICIO.Jump == SiLee)
+            if (INICIO.Jump)
                 INICIO.Tocados = true;
 
             // The sound plays only if it is not already playing. Otherwise Tocados stays true and
             // the next landing tries again. Clearing BAJA makes Update move the sensor back to y =
             // 0.33 on the next frame.
-            if (INICIO.Tocados == SiLee && !((AudioSource)((Component)this).GetComponent(typeof(AudioSource))).isPlaying)
+            if (INICIO.Tocados && !((AudioSource)GetComponent(typeof(AudioSource))).isPlaying)
             {
                 INICIO.BAJA = false;
                 INICIO.Tocados = false;
-                ((AudioSource)((Component)this).GetComponent(typeof(AudioSource))).Play();
+                ((AudioSource)GetComponent(typeof(AudioSource))).Play();
             }
         }
     }

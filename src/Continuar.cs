@@ -11,9 +11,8 @@ public class Continuar : MonoBehaviour
 	}
 	
 	public virtual void  Update (){
-        var SiLee = true;
         // The two tests are exclusive, so exactly one SetActive call runs each frame.
-        if (INICIO.Cont == SiLee)
+        if (INICIO.Cont)
             Conti.SetActive(true);
 
         if (!INICIO.Cont)

@@ -28,7 +28,7 @@ public class ENEMIGO : MonoBehaviour
 				// An enemy already dead in the shared table skips its radar objects, and its
 				// animator runs at twenty times speed.
 				if (INICIO.INTER [ID] == 1) {
-						((Animator)GetComponent (typeof(Animator))).speed = (float)20;
+						((Animator)GetComponent (typeof(Animator))).speed = 20;
 				} else {
 						yield return new WaitForSeconds (0.2f);
 						RADARdr.SetActive (true);
@@ -44,7 +44,6 @@ public class ENEMIGO : MonoBehaviour
 		public virtual void Update ()
 		{
 
-				bool ig = true;
 				// A dead flag in INICIO.INTER forces the death state every frame.
 				if (INICIO.INTER [ID] == 1) {
 						gameObject.tag = "Muerto";
@@ -54,7 +53,7 @@ public class ENEMIGO : MonoBehaviour
 						RADAR = 0;
 
 				}
-				if (dead == ig) {
+				if (dead) {
 						gameObject.tag = "Muerto";
 						// Writing 1 back keeps the death in the shared table for later loads of
 						// this enemy.
@@ -63,7 +62,7 @@ public class ENEMIGO : MonoBehaviour
 			
 						//Si Detecta caminara	
 
-						if (RUN == ig) {
+						if (RUN) {
 								Walk = false;
 								RADARvision.SetActive (false);
 								transform.LookAt (target);
@@ -83,7 +82,7 @@ public class ENEMIGO : MonoBehaviour
 						}
 
 						//Rutina para caminar
-						if (Walk == ig) {
+						if (Walk) {
 								
 								((Animator)GetComponent (typeof(Animator))).SetInteger ("Estados", 3);
 								Quaternion walkRotation = transform.rotation;
@@ -112,13 +111,13 @@ public class ENEMIGO : MonoBehaviour
 
 						//RADAR PARA LATERALES
 						if (target != null) {
-								if (RUN == false && INI == ig) {
+								if (RUN == false && INI) {
 										((Animator)RADARdr.GetComponent(typeof(Animator))).SetInteger("Estados",RADAR);
 										// While invisible, RADAR is only 0 or 1 and never starts a
 										// chase.
-										if (INICIO.Invisible == ig && !RUN) {
+										if (INICIO.Invisible && !RUN) {
 
-												if (INICIO.BAJA == ig) {
+												if (INICIO.BAJA) {
 														RADAR = 0;
 												}
 												if (INICIO.BAJA == false && Vector3.Distance (target.position, transform.position) <= DistanciaMax) {
@@ -140,7 +139,7 @@ public class ENEMIGO : MonoBehaviour
 																INICIO.RADAR = 2;
 																RADAR = 2;
 																RUN = true;
-														} else if (INICIO.BAJA == ig && Vector3.Distance (target.position, transform.position) >= DistanciaMax) {
+														} else if (INICIO.BAJA && Vector3.Distance (target.position, transform.position) >= DistanciaMax) {
 
 																RADAR = 0;
 														} else if (Vector3.Distance (target.position, transform.position) < DistanciaMax) {

@@ -19,8 +19,6 @@ public class Idiomas : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        // vale is always true, so the comparisons with it below just test whether the flag is set.
-        bool vale = true;
         if (gameObject.name == "War1")
             if (INICIO.Idioma == 3)
                 ((TextMesh)GetComponent(typeof(TextMesh))).text = "Предупреждение! Нужна батарея!";
@@ -69,7 +67,7 @@ public class Idiomas : MonoBehaviour
         // The flag check applies only to English: with Idioma 0 and Error3 false, the else chain
         // is not reached for other languages either, so the English text is left unchanged.
         if (gameObject.name == "Error3")
-            if (INICIO.Idioma == 0 && INICIO.Error3 == vale)
+            if (INICIO.Idioma == 0 && INICIO.Error3)
             {
                 // Showing this message clears Error2, so the Error2 label below no longer takes
                 // its English branch once this one has run.
@@ -83,7 +81,7 @@ public class Idiomas : MonoBehaviour
             else if (INICIO.Idioma == 2)
                 ((TextMesh)GetComponent(typeof(TextMesh))).text = "Você não pode misturar\n esses objetos.";
         if (gameObject.name == "Error2")
-            if (INICIO.Idioma == 0 && INICIO.Error2 == vale)
+            if (INICIO.Idioma == 0 && INICIO.Error2)
             {
                 // The mirror of the Error3 case: showing this message clears Error3.
                 INICIO.Error3 = false;

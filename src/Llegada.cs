@@ -9,13 +9,11 @@ public class Llegada : MonoBehaviour
     public int IDaCargar;
     public IEnumerator Start()
     {
-        bool ht = true;
-
         Player = GameObject.Find("Player");
 
         // Only the arrival point whose IDaCargar matches the exit just used places the player; the
         // flags are then cleared so others ignore it.
-        if (INICIO.SALIDA == ht && IDaCargar == INICIO.ObjetivoCarga)
+        if (INICIO.SALIDA && IDaCargar == INICIO.ObjetivoCarga)
         {
             yield return new WaitForSeconds(0.2f);
 

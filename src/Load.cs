@@ -27,9 +27,8 @@ public class Load : MonoBehaviour
 
     public void Update()
     {
-        bool a = true;
         // LOAD is public; once set, carga clears it and destroys this object.
-        if (LOAD == a) StartCoroutine(carga());
+        if (LOAD) StartCoroutine(carga());
     }
 
     public IEnumerator carga()

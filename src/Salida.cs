@@ -18,10 +18,9 @@ public class Salida : MonoBehaviour
 
     public void Update()
     {
-        bool a = true;
         // Touch exits start only while the fade runs and COLISION.ID matches; tui stops the
         // coroutine being restarted on later frames.
-        if (UsaToque == a && INICIO.FADES == a && COLISION.ID == IDInterUsaToque && tui == false)
+        if (UsaToque && INICIO.FADES && COLISION.ID == IDInterUsaToque && tui == false)
         {
             tui = true;
             StartCoroutine(salida());
@@ -45,9 +44,8 @@ public class Salida : MonoBehaviour
 
     public IEnumerator OnTriggerEnter(Collider Col)
     {
-        bool z = true;
         // Touch exits ignore the trigger; salida handles them instead.
-        if (UsaToque == z)
+        if (UsaToque)
         {
             yield break;
         }

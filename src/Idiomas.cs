@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -175,8 +174,7 @@ public class Idiomas : MonoBehaviour
         // shown as "99", for example 150 becomes "99".
         if (gameObject.name == "Flechas")
         {
-            ((TextMesh)GetComponent(typeof(TextMesh))).text = RuntimeServices.op_Addition(INICIO.FLECHAS,
-                string.Empty);
+            ((TextMesh)GetComponent(typeof(TextMesh))).text = INICIO.FLECHAS.ToString();
             // This overwrite comes after the plain conversion, so the cap applies in the same
             // frame.
             if (INICIO.FLECHAS >= 99)

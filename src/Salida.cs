@@ -7,7 +7,7 @@ public class Salida : MonoBehaviour
     public string Destino;
     public int IDaCargar;
     public bool UsaToque;
-    private bool tui;
+    private bool Saliendo;
     public int IDInterUsaToque;
 
     public void Start()
@@ -18,11 +18,11 @@ public class Salida : MonoBehaviour
 
     public void Update()
     {
-        // Touch exits start only while the fade runs and COLISION.ID matches; tui stops the
+        // Touch exits start only while the fade runs and COLISION.ID matches; Saliendo stops the
         // coroutine being restarted on later frames.
-        if (UsaToque && INICIO.FADES && COLISION.ID == IDInterUsaToque && tui == false)
+        if (UsaToque && INICIO.FADES && COLISION.ID == IDInterUsaToque && Saliendo == false)
         {
-            tui = true;
+            Saliendo = true;
             StartCoroutine(salida());
         }
 

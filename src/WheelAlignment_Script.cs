@@ -42,8 +42,8 @@ public class WheelAlignment_Script : MonoBehaviour
         // Multiplying by 6 turns revolutions per minute into degrees per second (360 / 60), e.g.
         // 100 rpm adds 600 degrees each second.
         RotationValue += CorrespondingCollider.rpm * 6 * Time.deltaTime;
-        WheelHit Low = new WheelHit();
+        WheelHit groundHit = new WheelHit();
         //Useless part placed here to show you the possibility of getting the ground in terms of grip and other.
-        CorrespondingCollider.GetGroundHit(out Low);
+        CorrespondingCollider.GetGroundHit(out groundHit);
     }
 }

@@ -27,7 +27,7 @@ public class GeneraAnuncios : MonoBehaviour
         if (!deg)
         {
             deg = true;
-            GameObject objeto = Instantiate(Objetivo, gameObject.transform.position, rot);
+            Instantiate(Objetivo, gameObject.transform.position, rot);
 
             yield return new WaitForSeconds(Random.Range(.2f, .55f));
             deg = false;

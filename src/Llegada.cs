@@ -21,14 +21,12 @@ public class Llegada : MonoBehaviour
             Player.transform.LookAt(Mirada.transform);
             // Zeroes the x and z rotation components left by LookAt, keeping only the turn about
             // the vertical axis.
-            var tmpRot =
-Player.transform.rotation;
-            tmpRot.x = 0;
-            Player.transform.rotation = tmpRot;
-            var tmpRot2 =
-Player.transform.rotation;
-            tmpRot2.z = 0;
-            Player.transform.rotation = tmpRot2;
+            var rotation = Player.transform.rotation;
+            rotation.x = 0;
+            Player.transform.rotation = rotation;
+            rotation = Player.transform.rotation;
+            rotation.z = 0;
+            Player.transform.rotation = rotation;
             INICIO.SALIDA = false;
             INICIO.ObjetivoCarga = 0;
         }

@@ -37,7 +37,7 @@ public class Load : MonoBehaviour
         INICIO.FirstLoad = true;
         INICIO.Cargar = true;
         yield return new WaitForSeconds(1);
-        Screen.SetResolution(1136, 640, true);
+        Screen.SetResolution(Ancho, Alto, true);
         yield return new WaitForSeconds(.1f);
         Carg.SetActive(true);
         // Keeps the screen awake during the load.

@@ -38,7 +38,6 @@ public class Colisionado : MonoBehaviour
 	/// overwrites colisi but leaves Coger as it was, unless it is colisiOK itself.
 	/// </summary>
 	public virtual void  OnTriggerStay ( Collider other  ){
-        var SiLee = true;
         colisi = other.gameObject;
         // The tag check runs before the name checks, so an object tagged "NOVer" is never
         // selected, whatever its name.
@@ -50,7 +49,7 @@ public class Colisionado : MonoBehaviour
         {
             // Once NoCoge is set, this returns before any name is tested. Overlapping a "NOVer"
             // collider therefore blocks selection of every other object until a trigger exit.
-            if (NoCoge == SiLee) { return; }
+            if (NoCoge) { return; }
             // Names are compared exactly and are case-sensitive, so "woodplank", "woodplanks" and
             // "woodplank2" are three separate objects. Renaming an object in the scene stops it
             // being selected unless the name is changed here too. The first branch that matches
@@ -58,905 +57,905 @@ public class Colisionado : MonoBehaviour
             if (colisi.name == "TUMBA")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Medicin")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "BOTTLE")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Sierra")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Candil")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Tijeras")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Llave1")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Cilindro")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "CuerdaColgante")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "CuerdaColgante2")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Pica")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "ColocaCable")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "PicaAct1")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Cables")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Cables2")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Batera")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Trapo")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Banner")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Banner2")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Banner3")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Ascensor")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "TOCADO")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Wrench")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "PicaAct2")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "PicaAct3")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "PicaAct4")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Cubo")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "PicaporteCUB")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Generador")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "LlavePiedra")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Snake")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Dialogo" && !INICIO.Hablando)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Dialogo6" && !INICIO.Hablando)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Dialogo6.1" && !INICIO.Hablando)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Dialogo6.2" && !INICIO.Hablando)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (INICIO.INTER[38] == 0
                    && colisi.name == "Dialogo4" && !INICIO.Hablando)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (INICIO.INTER[38] == 0
                   && colisi.name == "Dialogo4.1" && !INICIO.Hablando)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (INICIO.INTER[38] == 0
                   && colisi.name == "Dialogo4.2" && !INICIO.Hablando)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (INICIO.Ropa <= 2
                   && colisi.name == "Dialogo5" && !INICIO.Hablando)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (INICIO.Ropa <= 2
                   && colisi.name == "Dialogo5.1" && !INICIO.Hablando)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (INICIO.Ropa <= 2
                   && colisi.name == "Dialogo5.2" && !INICIO.Hablando)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Dialogo2" && !INICIO.Hablando)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (INICIO.BOTTLE <= 2
                   && colisi.name == "Dialogo3" && !INICIO.Hablando)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (INICIO.BOTTLE <= 2
                   && colisi.name == "Dialogo3.1" && !INICIO.Hablando)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "PicaporteBA")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Muro" && INICIO.Tubo <= 10)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte34s" && INICIO.Habla < 3)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Azufre")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Sal")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "CableCorto")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Llave2")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Llave3")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Llave4")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Llave5")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Medicina")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Medicina2")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Medicina3")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "ARROW")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "BOW")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Pilas")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "LinternaON")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "PalancaDoors")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "MUMMY")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Cajon Puerta")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Axe")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Maderas")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Ropas")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte1")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Palanca37")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Palanca41")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte2")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte3")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte4")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte5")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte6")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte7")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte8")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte9")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte10")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte11")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte12")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte13")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte14")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte15")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte16")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte17")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte18")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte19")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte20")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte21")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte22")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte27")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte26")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte23")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte24")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte25")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte29")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte30")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte31")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte36")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte37")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte38")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte39")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte40")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte43")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte44")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte45")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte46")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte47")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Palanca49")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte51")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte54")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte55")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte56")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte66")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte67")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "PIPEB")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Mecha")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "PIPEB2")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Tapa")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Tape")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Pedestals")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Aro")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "T1")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "T2")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "T3")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "T4")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "woodplanks")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "woodplank")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "T12")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "T22")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "woodplank2")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Gener")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Pav_1")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte141")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Sal")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Palet")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte42s")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Puerta Bloque")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Horm Puerta")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Pozo")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Clavo")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Mask")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Dinam")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Bomba")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Dinamita")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Destor")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "CONECTOR")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Corte")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Tapadera")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Guantes")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Barra")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Barras")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "TablaOK" && INICIO.INTER[20] == 0)
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Farmer")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Pala")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "SuletaPlaca")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Mechero")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "BookCoger")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Llave1")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "PalanOK")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Jeringa")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Vela")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Linterna")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "TuboCar")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Pala")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Cuerda28")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Rope")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Tubo")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Palo")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Mecha")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Papel")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "LanzaTabla")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "GLASS")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte32")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte69")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte70")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte71")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi.name == "Picaporte72")
             {
                 colisiOK = colisi;
-                Coger = SiLee;
+                Coger = true;
             }
             else if (colisi == colisiOK) Coger = false;
         }
